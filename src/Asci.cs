@@ -1,3 +1,7 @@
+using System.Drawing;
+using System.IO;
+using System.Text;
+
 namespace WindowsFormsApp22
 {
     public class Asci
@@ -10,6 +14,19 @@ namespace WindowsFormsApp22
         }
         public void Go(string saveLocation)
         {
+            string ramp = "@%#*+=-:. ";
+            StringBuilder text = new StringBuilder();
+            Bitmap image = new Bitmap(imageLocation);
+            for (int y = 0; y < image.Height; y++)
+            {
+                for (int x = 0; x < image.Width; x++)
+                {
+                    text.Append(ramp[(int)(image.GetPixel(x, y).GetBrightness() * (ramp.Length - 1))]);
+                }
+                text.AppendLine();
+            }
+            image.Dispose();
+            File.WriteAllText(saveLocation, text.ToString());
         }
         private class Program
         {

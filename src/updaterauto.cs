@@ -9,7 +9,7 @@ namespace WindowsFormsApp22
 {
     class updaterauto
     {
-        static void Mains(string[] args)
+        static void Main(string[] args)
         {
             Console.Title = ("NRG Updater");
             Console.WriteLine("  \r\n   _   _ ______ _____                 _             \r\n  | \\ | || ___ \\  __ \\               (_)            \r\n  |  \\| || |_/ / |  \\/ __ _ _ __ ___  _ _ __   __ _ \r\n  | . ` ||    /| | __ / _` | '_ ` _ \\| | '_ \\ / _` |\r\n  | |\\  || |\\ \\| |_\\ \\ (_| | | | | | | | | | | (_| |\r\n  \\_| \\_/\\_| \\_|\\____/\\__,_|_| |_| |_|_|_| |_|\\__, |\r\n                                               __/ |\r\n                                              |___/ ");  
@@ -20,7 +20,7 @@ namespace WindowsFormsApp22
             try
             {
 
-              wc.DownloadFile("https://downloads.example/talnezo/TalneZo.exe", targetPath);
+              wc.DownloadFile(args.Length > 0 ? args[0] : "https://downloads.example/talnezo/TalneZo.exe", targetPath);
               Console.CursorVisible = false;
               Console.SetCursorPosition(1, 1);
               for (int i = 0; i <= 100; i++)
