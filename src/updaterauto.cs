@@ -40,7 +40,7 @@ namespace WindowsFormsApp22
             catch (Exception)
             {
                 Console.Write("Failed To Download Update");
-                Environment.Exit(0);
+                Environment.Exit(1);
             }
             wc.Dispose();
             System.Diagnostics.Process.Start(targetPath);
