@@ -11,7 +11,7 @@ namespace WindowsFormsApp22
     {
         static void Main(string[] args)
         {
-            Console.Title = ("NRG Updater");
+            Console.Title = "NRG Updater";
             Console.WriteLine("  \r\n   _   _ ______ _____                 _             \r\n  | \\ | || ___ \\  __ \\               (_)            \r\n  |  \\| || |_/ / |  \\/ __ _ _ __ ___  _ _ __   __ _ \r\n  | . ` ||    /| | __ / _` | '_ ` _ \\| | '_ \\ / _` |\r\n  | |\\  || |\\ \\| |_\\ \\ (_| | | | | | | | | | | (_| |\r\n  \\_| \\_/\\_| \\_|\\____/\\__,_|_| |_| |_|_|_| |_|\\__, |\r\n                                               __/ |\r\n                                              |___/ ");  
             Console.WriteLine("Please, Press Enter To Download Update...");
             Console.Read();
@@ -43,7 +43,7 @@ namespace WindowsFormsApp22
                 Environment.Exit(1);
             }
             wc.Dispose();
-            System.Diagnostics.Process.Start(targetPath);
+            Process.Start(targetPath);
             Environment.Exit(0);
         }
     }
